@@ -29,8 +29,14 @@ namespace Sample01.Tests
         public ITcAdsServiceSimplex Simplex() =>
             new ChannelFactory<ITcAdsServiceSimplex>(new BasicHttpBinding(), new EndpointAddress(simplexAddress)).CreateChannel();
 
-        public ITcAdsServiceDuplex Duplex(ITcAdsServiceDuplexCallback callback) =>
-            new DuplexChannelFactory<ITcAdsServiceDuplex>(new InstanceContext(callback), new NetTcpBinding(SecurityMode.None), new EndpointAddress(duplexAddress)).CreateChannel();
+        // Opened at once: Mono connects a duplex channel when it is created, and the host accepts
+        // no other connection while it waits, with no timeout, for that one to open.
+        public ITcAdsServiceDuplex Duplex(ITcAdsServiceDuplexCallback callback)
+        {
+            var channel = new DuplexChannelFactory<ITcAdsServiceDuplex>(new InstanceContext(callback), new NetTcpBinding(SecurityMode.None), new EndpointAddress(duplexAddress)).CreateChannel();
+            ((ICommunicationObject)channel).Open();
+            return channel;
+        }
 
         public void Dispose() => Host.Close();
 
