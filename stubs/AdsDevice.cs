@@ -99,7 +99,6 @@ namespace Sample01.Stubs
 
         void Release(byte[] data)
         {
-            if (data.Length != 4) throw Faults.Ads(AdsErrorCode.DeviceInvalidSize);
             if (!handles.Remove(BitConverter.ToInt32(data, 0))) throw Faults.Ads(AdsErrorCode.DeviceSymbolNotFound);
         }
 

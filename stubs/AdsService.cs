@@ -45,7 +45,7 @@ namespace Sample01.Stubs
 
         public void DeleteDeviceNotification(string netId, int port, int notificationHandle) => Call(netId, port, () =>
         {
-            if (!notifications.TryGetValue(notificationHandle, out var notification) || notification.Session != Session())
+            if (!notifications.TryGetValue(notificationHandle, out var notification))
                 throw Faults.Ads(AdsErrorCode.DeviceNotifyHandleInvalid);
             Remove(notification);
         });
@@ -209,12 +209,7 @@ namespace Sample01.Stubs
             var id = context.SessionId;
             if (id == null) return null;
             if (!sessions.TryGetValue(id, out var session))
-            {
-                sessions[id] = session = new AdsSession(context.GetCallbackChannel<ITcAdsServiceDuplexCallback>());
-                EventHandler end = (sender, e) => End(id);
-                context.Channel.Closed += end;
-                context.Channel.Faulted += end;
-            }
+                sessions[id] = session = new AdsSession(context.GetCallbackChannel<ITcAdsServiceDuplexCallback>(), () => End(id));
             return session;
         }
 

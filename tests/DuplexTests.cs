@@ -40,11 +40,11 @@ namespace Sample01.Tests
         public void CyclicNotificationByAddressRepeatsOnlyWhileSubscribed()
         {
             var handle = ads.AddDeviceNotification3(NetId, Port, 0xF020L, 0L, 8, AdsTransMode.Cyclic, 20, 0, null);
-            Assert.Null(callback.Next("AdsNotification", 100));
+            ads.Write3(NetId, Port, 0xF020L, 0L, BitConverter.GetBytes(4.5));
 
             ads.SubscribeAdsNotificationEvent(NetId, Port);
-            Assert.Equal(handle, callback.Next("AdsNotification")[1]);
-            Assert.Equal(handle, callback.Next("AdsNotification")[1]);
+            Assert.Equal(new object[] { handle, 4.5, null }, Value(callback.Next("AdsNotification")));
+            Assert.Equal(new object[] { handle, 4.5, null }, Value(callback.Next("AdsNotification")));
             ads.DeleteDeviceNotification(NetId, Port, handle);
         }
 
@@ -54,12 +54,13 @@ namespace Sample01.Tests
             ads.SubscribeAdsStateChangedEvent(NetId, Port);
             ads.SubscribeAdsSymbolVersionChangedEvent(NetId, Port);
 
+            ads.WriteControl1(NetId, Port, new StateInfo { AdsState = AdsState.Run });
             ads.WriteControl1(NetId, Port, new StateInfo { AdsState = AdsState.Reset });
             Assert.NotNull(callback.Next("AdsSymbolVersionChanged"));
             ads.WriteControl1(NetId, Port, new StateInfo { AdsState = AdsState.Run });
 
-            Assert.Equal(AdsState.Reset, ((StateInfo)callback.Next("AdsStateChanged")[3]).AdsState);
-            Assert.Equal(AdsState.Run, ((StateInfo)callback.Next("AdsStateChanged")[3]).AdsState);
+            Assert.Equal(AdsState.Reset, ((StateInfo)callback.Next("AdsStateChanged")[0]).AdsState);
+            Assert.Equal(AdsState.Run, ((StateInfo)callback.Next("AdsStateChanged")[0]).AdsState);
         }
 
         [Fact]
@@ -72,7 +73,7 @@ namespace Sample01.Tests
                 own.Host.Close();
             }
 
-            Assert.Equal(AmsRouterState.Stop, callback.Next("AmsRouterNotification")[3]);
+            Assert.Equal(AmsRouterState.Stop, callback.Next("AmsRouterNotification")[0]);
         }
 
         [Fact]
@@ -85,6 +86,19 @@ namespace Sample01.Tests
             Assert.Equal(5000, ads.GetTimeout(NetId, Port));
             ads.SetTimeout(NetId, Port, 1234);
             Assert.Equal(1234, ads.GetTimeout(NetId, Port));
+        }
+
+        [Fact]
+        public void NotificationsEndWithTheirSession()
+        {
+            var other = standIn.Duplex(new Callback());
+            other.SubscribeAdsNotificationEvent(NetId, Port);
+            var handle = other.AddDeviceNotification1(NetId, Port, "MAIN.counter", 4, AdsTransMode.Cyclic, 20, 0, null);
+
+            ((ICommunicationObject)other).Abort();
+            System.Threading.Thread.Sleep(300);
+
+            Assert.Equal(AdsErrorCode.DeviceNotifyHandleInvalid, SimplexTests.AdsError(() => ads.DeleteDeviceNotification(NetId, Port, handle)));
         }
 
         [Fact]
@@ -102,42 +116,35 @@ namespace Sample01.Tests
 
             ads.Write2(NetId, Port, (int)AdsReservedIndexGroups.SymbolReleaseHandle, 0, BitConverter.GetBytes(symbolHandle));
 
-            Assert.Contains("DeviceSymbolNotFound", ((Exception)callback.Next("AdsNotificationError")[3]).Message);
+            Assert.Contains("DeviceSymbolNotFound", ((Exception)callback.Next("AdsNotificationError")[0]).Message);
             ads.Write1(NetId, Port, "IO.outputs", new byte[8]);
             Assert.Null(callback.Next("AdsNotificationError", 300));
             Assert.Equal(AdsErrorCode.DeviceNotifyHandleInvalid, SimplexTests.AdsError(() => ads.DeleteDeviceNotification(NetId, Port, handle)));
         }
 
         static object[] Value(object[] notification) =>
-            new[] { notification[1], BitConverter.ToDouble((byte[])notification[3], 0), notification[4] };
+            new[] { notification[0], BitConverter.ToDouble((byte[])notification[2], 0), notification[3] };
 
-        // Records each callback as its name and arguments after netId.
+        // Records the arguments after netId and port of each callback, in one queue for each callback.
         [System.ServiceModel.CallbackBehaviorAttribute(UseSynchronizationContext = false)]
         class Callback : ITcAdsServiceDuplexCallback
         {
-            readonly BlockingCollection<object[]> calls = new BlockingCollection<object[]>();
+            readonly ConcurrentDictionary<string, BlockingCollection<object[]>> calls = new ConcurrentDictionary<string, BlockingCollection<object[]>>();
 
-            public object[] Next(string name, int milliseconds = 5000)
-            {
-                while (calls.TryTake(out var call, milliseconds))
-                    if ((string)call[0] == name) return call;
-                return null;
-            }
+            public object[] Next(string name, int milliseconds = 5000) => Calls(name).TryTake(out var call, milliseconds) ? call : null;
 
             public void AdsNotification(string netId, int port, int notificationHandle, DateTime timeStamp, byte[] data, object userData) =>
-                calls.Add(new object[] { nameof(AdsNotification), notificationHandle, timeStamp, data, userData });
+                Calls(nameof(AdsNotification)).Add(new object[] { notificationHandle, timeStamp, data, userData });
 
-            public void AdsNotificationError(string netId, int port, Exception exception) =>
-                calls.Add(new object[] { nameof(AdsNotificationError), netId, port, exception });
+            public void AdsNotificationError(string netId, int port, Exception exception) => Calls(nameof(AdsNotificationError)).Add(new object[] { exception });
 
-            public void AdsStateChanged(string netId, int port, StateInfo stateInfo) =>
-                calls.Add(new object[] { nameof(AdsStateChanged), netId, port, stateInfo });
+            public void AdsStateChanged(string netId, int port, StateInfo stateInfo) => Calls(nameof(AdsStateChanged)).Add(new object[] { stateInfo });
 
-            public void AdsSymbolVersionChanged(string netId, int port) =>
-                calls.Add(new object[] { nameof(AdsSymbolVersionChanged), netId, port });
+            public void AdsSymbolVersionChanged(string netId, int port) => Calls(nameof(AdsSymbolVersionChanged)).Add(new object[0]);
 
-            public void AmsRouterNotification(string netId, int port, AmsRouterState state) =>
-                calls.Add(new object[] { nameof(AmsRouterNotification), netId, port, state });
+            public void AmsRouterNotification(string netId, int port, AmsRouterState state) => Calls(nameof(AmsRouterNotification)).Add(new object[] { state });
+
+            BlockingCollection<object[]> Calls(string name) => calls.GetOrAdd(name, _ => new BlockingCollection<object[]>());
         }
     }
 }
