@@ -62,15 +62,15 @@ namespace Sample01.Stubs
 
         public byte[] ReadWrite(long group, long offset, int rdLength, byte[] data)
         {
+            var name = Encoding.ASCII.GetString(data).TrimEnd('\0');
             switch (group)
             {
                 case (long)AdsReservedIndexGroups.SymbolHandleByName:
-                    var name = Encoding.ASCII.GetString(data).TrimEnd('\0');
                     Symbol(name);
                     handles[++lastHandle] = name;
                     return BitConverter.GetBytes(lastHandle);
                 case (long)AdsReservedIndexGroups.SymbolValueByName:
-                    return Read(Encoding.ASCII.GetString(data).TrimEnd('\0'), rdLength);
+                    return Read(name, rdLength);
                 default:
                     throw Faults.Ads(AdsErrorCode.DeviceServiceNotSupported);
             }
@@ -81,7 +81,7 @@ namespace Sample01.Stubs
         {
             if (length < 0) throw Faults.Argument("The length is negative.");
             if (group == (long)AdsReservedIndexGroups.SymbolValueByHandle)
-                return Reach(Symbol(handles.TryGetValue((int)offset, out var name) ? name : null), length);
+                return handles.TryGetValue((int)offset, out var name) ? Reach(Symbol(name), length) : throw Faults.Ads(AdsErrorCode.DeviceSymbolNotFound);
             if (!memory.TryGetValue(group, out var area)) throw Faults.Ads(AdsErrorCode.DeviceInvalidGroup);
             if (offset >= area.Length) throw Faults.Ads(AdsErrorCode.DeviceInvalidOffset);
             if (length > area.Length - offset) throw Faults.Ads(AdsErrorCode.DeviceInvalidSize);
@@ -95,7 +95,7 @@ namespace Sample01.Stubs
         }
 
         (long Group, long Offset, int Size) Symbol(string name) =>
-            name != null && symbols.TryGetValue(name, out var symbol) ? symbol : throw Faults.Ads(AdsErrorCode.DeviceSymbolNotFound);
+            symbols.TryGetValue(name, out var symbol) ? symbol : throw Faults.Ads(AdsErrorCode.DeviceSymbolNotFound);
 
         void Release(byte[] data)
         {
